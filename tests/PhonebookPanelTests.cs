@@ -108,8 +108,8 @@ public class PhonebookPanelTests
             usePassword.Checked = true;
             Host.Focus(password);
             Assert.False(password.UseSystemPasswordChar);
-            Host.Type(password, "ab99999999999");
-            Assert.Equal("99999999999", password.Text);
+            Host.Type(password, "ab99999999999999999999");
+            Assert.Equal("99999999999999999999", password.Text);
             Host.Focus(host.button);
             Assert.True(password.UseSystemPasswordChar);
             Assert.Equal("9999999999", password.Text);

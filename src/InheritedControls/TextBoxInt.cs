@@ -17,7 +17,8 @@ namespace Panel.InheritedControls
             get
             {
                 long value;
-                long.TryParse( Text, out value );
+                // Sólo se escriben dígitos: un texto que no entra en un long es mayor que Max.
+                if ( !long.TryParse( Text, out value ) && Text != "" ) value = long.MaxValue;
                 return value;
             }
             set
