@@ -30,7 +30,7 @@ namespace Panel.Panels
 
         /// <summary>
         /// Observers are stored in a static list shared by every PhonebookPanel instance, and
-        /// nothing shown ever removes them.
+        /// none is ever removed.
         /// </summary>
         static public void addPhonebookControl( IObserver control )
         {
